@@ -1,0 +1,9 @@
+/*
+ * One collected result of a session; AppSession only keeps these in a list.
+ */
+namespace Obsalin
+{
+    public class Lead
+    {
+    }
+}

@@ -1,0 +1,9 @@
+/*
+ * One log entry of a session; AppSession only keeps these in a list.
+ */
+namespace Obsalin
+{
+    public class Log
+    {
+    }
+}
