@@ -20,11 +20,11 @@ public class PluginTests
         Assert.True(template.Controls.Contains(plugin.FrmPlugin));
         template.Show();
 
+        var session = plugin.FrmPlugin.Session;
         await plugin.Start();
-        Assert.True(plugin.FrmPlugin.Session.IsProcessing);
+        Assert.True(session.IsProcessing);
         Assert.True(plugin.FrmPlugin.Visible);
 
-        var session = plugin.FrmPlugin.Session;
         session.JmlInsert = 3; session.JmlUpdate = 2; session.JmlIgnored = 1;
         plugin.ResetCount();
         Assert.Equal(new[] { 0, 0, 0 }, new[] { session.JmlInsert, session.JmlUpdate, session.JmlIgnored });
