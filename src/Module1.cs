@@ -12,16 +12,11 @@ class Module1
         // Any caller from another assembly gets null.
         if (System.Reflection.Assembly.GetExecutingAssembly().FullName != System.Reflection.Assembly.GetCallingAssembly().FullName) return null;
 
-        System.Text.StringBuilder sb = new System.Text.StringBuilder();
-        string str = value;
-        for (int i = 0; i < str.Length; i++)
+        StringBuilder sb = new StringBuilder();
+        for (int i = 0; i < value.Length; i++)
         {
-            
-            var c = str[i];
             // The int XOR result is cast back to char, so only the key's low 16 bits matter.
-            c = (char)(c ^ key);
-            
-            sb.Append(c);
+            sb.Append((char)(value[i] ^ key));
         }
         return sb.ToString();
     }
