@@ -43,7 +43,7 @@ namespace Obsalin
             FrmPlugin.ResetCount();
         }
 
-        public async System.Threading.Tasks.Task Start()
+        public async Task Start()
         {
             FrmPlugin.Start();
         }
