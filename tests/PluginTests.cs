@@ -59,8 +59,7 @@ public class PluginTests
     [Fact]
     public void UserRecordReadsIntoOlxUser()
     {
-        var json = @"{""data"":{""id"":7,""name"":""Seller"",""has_phone"":true,
-            ""images"":[{""id"":9876543210,""url"":""http://img/1""}],
+        var json = @"{""data"":{""id"":7,""has_phone"":true,""images"":[{""id"":9876543210}],
             ""showroom_address"":{""Pincode"":""12345"",""city"":""Town""}}}";
 
         var data = JsonConvert.DeserializeObject<OlxUser>(json).data;
